@@ -388,8 +388,8 @@ namespace Splitter
 				return false;
 			}
 			
-			// we need that to show the number
-			m_iFileCount = (int)(m_lTotalLength / m_lFileLength) + 1;
+			// we need that to show the number: only full parts and the rest, never an empty one
+			m_iFileCount = (int)((m_lTotalLength + m_lFileLength - 1) / m_lFileLength);
 			// before actually doing anything
 			if(rbEmulation)
 			{
@@ -515,6 +515,14 @@ namespace Splitter
 					m_tDestHandle = null;
 					m_iCurrentDestFile++;
 					m_lDestPos = 0;
+				}
+				// the source is used up exactly at a part's end: open no empty part
+				if(m_lCurrentPos >= m_lTotalLength)
+				{
+					m_tSourceHandle.Close();
+					m_tSourceHandle = null;
+					rbCompleted = true;
+					return false;
 				}
 				// current file name is easy
 				m_sCurDestName = GetDestName();

@@ -202,6 +202,7 @@ namespace Splitter {
             this.MenExit.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Q)));
             this.MenExit.Size = new System.Drawing.Size(161, 22);
             this.MenExit.Text = "Exit";
+            this.MenExit.Click += new System.EventHandler(this.MenExit_Click);
             // 
             // MenEdit
             // 

@@ -184,6 +184,10 @@ namespace Splitter {
             ChkPrompt.Checked = false;
         }
 
+        private void MenExit_Click(object sender, EventArgs e) {
+            Close();
+        }
+
         private void MenOpen_Click(object sender, EventArgs e) {
             OpdFile.Filter = m_sMFilterSplitterFiles;
             if (OpdFile.ShowDialog() == DialogResult.OK) {
@@ -577,6 +581,7 @@ namespace Splitter {
                     i --;
                 }
             }
+            CheckButtons();
         }
 
         private void MenSelectAll_Click(object sender, EventArgs e) {
@@ -989,11 +994,9 @@ namespace Splitter {
 
         private void CorrectDestName() {
             string sDestFileName = EdtDestinationFile.Text;
-            string sExt = Path.GetExtension(sDestFileName);
-            string sName = Path.GetFileNameWithoutExtension(sDestFileName);
             for (int i = 0; i < LisSource.Items.Count; i++) {
-                if (LisSource.Items[i].SubItems[3].Text == sDestFileName) {
-                    string sNFileName = AppendToFileName(sName + sExt, m_tOptions.m_sSplitPrefix,
+                if (LisSource.Items[i].SubItems[ClassOptions.SPLITTER_LISTVIEW_COLPATH].Text == sDestFileName) {
+                    string sNFileName = AppendToFileName(sDestFileName, m_tOptions.m_sSplitPrefix,
                                                         m_tOptions.m_sSplitSuffix, true);
                     EdtDestinationFile.Text = sNFileName;
                     return;
