@@ -45,12 +45,13 @@ namespace Splitter
       SetLanguage(tType);
       LblText.Text = sText;
 
-      BtnOK.Visible = tButtons == MessageBoxButtons.MBB_OK || tButtons == MessageBoxButtons.MBB_OK_CANCEL;
-      BtnYes.Visible = !BtnOK.Visible;
+      bool bOK = tButtons == MessageBoxButtons.MBB_OK || tButtons == MessageBoxButtons.MBB_OK_CANCEL;
+      BtnOK.Visible = bOK;
+      BtnYes.Visible = !bOK;
       BtnYesToAll.Visible = tButtons == MessageBoxButtons.MBB_YES_YESTOALL_NO_CANCEL;
-      BtnNo.Visible = !BtnOK.Visible;
+      BtnNo.Visible = !bOK;
       BtnCancel.Visible = tButtons != MessageBoxButtons.MBB_OK;
-      AcceptButton = BtnOK.Visible ? BtnOK : BtnYes;
+      AcceptButton = bOK ? BtnOK : BtnYes;
 
       m_tResult = MessageBoxResult.MBR_CANCEL;
       ShowDialog(m_tOwner);
