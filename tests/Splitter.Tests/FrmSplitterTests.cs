@@ -130,14 +130,25 @@ namespace Splitter.Tests
       Assert.Equal(new[] { "Overwrite the following file: " + sDest + ".0" }, saAsked);
       Assert.Equal("old", File.ReadAllText(sDest + ".0"));
 
-      saAsked = TestHelper.Answer<FrmMessageBox>(() => TestHelper.Call(tForm, "MenSplit_Click", null, null), "BtnYesToAll");
+      string sButtons = "";
+      saAsked = TestHelper.Answer<FrmMessageBox>(() => TestHelper.Call(tForm, "MenSplit_Click", null, null),
+                                                 t => sButtons = VisibleButtons(t), "BtnYesToAll");
       Assert.Single(saAsked);
+      Assert.Equal("BtnCancel BtnNo BtnYesToAll BtnYes", sButtons);
       Assert.Equal(1024, new FileInfo(sDest + ".1").Length);
 
       // a listed file deleted meanwhile is reported
       File.Delete(sSource);
-      saAsked = TestHelper.Answer<FrmMessageBox>(() => TestHelper.Call(tForm, "MenSplit_Click", null, null), "BtnOK");
+      saAsked = TestHelper.Answer<FrmMessageBox>(() => TestHelper.Call(tForm, "MenSplit_Click", null, null),
+                                                 t => sButtons = VisibleButtons(t), "BtnOK");
       Assert.Equal(new[] { "File-split failed: " + sSource }, saAsked);
+      Assert.Equal("BtnOK", sButtons);
+    }
+
+    private static string VisibleButtons(Form tDialog)
+    {
+      return string.Join(" ", tDialog.Controls.Find("PnlButtons", false)[0].Controls.Cast<Control>()
+                                     .Where(t => t.Visible).Select(t => t.Name));
     }
 
     [Fact]
