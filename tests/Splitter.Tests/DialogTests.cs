@@ -4,9 +4,14 @@ using Xunit;
 
 namespace Splitter.Tests
 {
-  public class DialogTests
+  public class DialogTests : System.IDisposable
   {
     private readonly string m_sDir = TestHelper.NewDir();
+
+    public void Dispose()
+    {
+      Directory.Delete(m_sDir, true);
+    }
 
     private static T Find<T>(Form tForm, string sName) where T : Control
     {

@@ -6,9 +6,14 @@ using Xunit;
 
 namespace Splitter.Tests
 {
-  public class FrmSplitterTests
+  public class FrmSplitterTests : System.IDisposable
   {
     private readonly string m_sDir = TestHelper.NewDir();
+
+    public void Dispose()
+    {
+      Directory.Delete(m_sDir, true);
+    }
 
     private static string[] ListedPaths(FrmSplitter tForm)
     {
@@ -189,6 +194,15 @@ namespace Splitter.Tests
       Assert.Equal(new[] { saFiles[0], saFiles[2], saFiles[1] }, ListedPaths(tForm));
       TestHelper.Call(tForm, "LisSource_ColumnClick", null, new ColumnClickEventArgs(3));
       Assert.Equal(new[] { saFiles[2], saFiles[0], saFiles[1] }, ListedPaths(tForm));
+
+      // a remembered order is applied again to dropped files
+      tForm.m_tOptions.m_bFileSortOrderRemember = true;
+      TestHelper.Call(tForm, "LisSource_ColumnClick", null, new ColumnClickEventArgs(2));
+      TestHelper.Call(tForm, "LisSource_ColumnClick", null, new ColumnClickEventArgs(2));
+      string sDropped = TestHelper.NewFile(m_sDir, "d", 500 * 1024);
+      TestHelper.Call(tForm, "FrmSplitter_DragDrop", null, new DragEventArgs(
+                      new DataObject(DataFormats.FileDrop, new[] { sDropped }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+      Assert.Equal(new[] { saFiles[0], sDropped, saFiles[2], saFiles[1] }, ListedPaths(tForm));
       tForm.Close();
     }
 
