@@ -81,9 +81,10 @@ namespace Splitter
 
       for (int i = 0; i < m_tSource.Items.Count; i++)
       {
-        sText += GetSourceFile(i) + Environment.NewLine;
-        if (File.Exists(GetSourceFile(i)))
-          lTotal += new FileInfo(GetSourceFile(i)).Length;
+        string sSourceFile = GetSourceFile(i);
+        sText += sSourceFile + Environment.NewLine;
+        if (File.Exists(sSourceFile))
+          lTotal += new FileInfo(sSourceFile).Length;
       }
       return sText + GetSizeText(lTotal) +
              m_tLanguage.EntryGetString("FrmPreview.DestFile", "Destination file") + ": " + m_sDestFile + Environment.NewLine;
