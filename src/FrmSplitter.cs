@@ -459,8 +459,9 @@ namespace Splitter {
                     int iCntApplication = 0;
                     while (!bFinished) {
                         // A false result with bFinished set is the normal end of the merge and is
-                        // not reported as an error.
-                        if (!tSplit.MergeNext(ref bFinished, ref bPrompted)) {
+                        // not reported as an error. A prompt still pending from the last pass is
+                        // put to the user first, before anything more is read.
+                        if (!bPrompted && !tSplit.MergeNext(ref bFinished, ref bPrompted)) {
                             sPromptText = m_sMMergeFailed + ": " + sDestFile;
                             if (bFinished) {
                                 break;
@@ -471,8 +472,9 @@ namespace Splitter {
                         }
 
                         // When the merge asks for the next source, the user confirms and MergeNext
-                        // runs again in the same pass. Cancelling here counts as failed, so the
-                        // log records a failure.
+                        // runs again in the same pass; a prompt that this second call asks for
+                        // waits for the next pass. Cancelling here counts as failed, so the log
+                        // records a failure.
                         if (bPrompted) {
                             sPromptText = m_sMPromptFile + ": " + Path.GetFileName(tSplit.GetNextName());
                             if (tMessageBox.DoMessageBox(sPromptText, FrmMessageBox.MessageBoxType.MBT_INFORMATION,

@@ -234,5 +234,22 @@ namespace Splitter.Tests
       TestHelper.Call(tMerge, "MenMerge_Click", null, null);
       Assert.Equal(File.ReadAllBytes(sSource), File.ReadAllBytes(Path.Combine(m_sDir, "merged.bin")));
     }
+
+    [Fact]
+    public void MergeAsksForEveryListedFileInTurn()
+    {
+      string[] saFiles = { TestHelper.NewFile(m_sDir, "a.txt", 12), TestHelper.NewFile(m_sDir, "b.dat", 3000),
+                           TestHelper.NewFile(m_sDir, "c.bin", 2000) };
+      string sDest = Path.Combine(m_sDir, "merged.bin");
+      FrmSplitter tForm = FormWithSource(saFiles[0], sDest, 1);
+      TestHelper.Call(tForm, "AddFile", saFiles[1], false, false);
+      TestHelper.Call(tForm, "AddFile", saFiles[2], false, false);
+      TestHelper.Get<CheckBox>(tForm, "ChkPrompt").Checked = true;
+
+      List<string> saAsked = TestHelper.Answer<FrmMessageBox>(() => TestHelper.Call(tForm, "MenMerge_Click", null, null),
+                                                              "BtnOK", "BtnOK", "BtnOK");
+      Assert.Equal(saFiles.Select(s => tForm.m_sMPromptFile + ": " + Path.GetFileName(s)), saAsked);
+      Assert.Equal(saFiles.SelectMany(File.ReadAllBytes), File.ReadAllBytes(sDest));
+    }
   }
 }
