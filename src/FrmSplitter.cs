@@ -1012,6 +1012,9 @@ namespace Splitter {
         /// </summary>
         public void EnableControls(bool bEnable) {
             TlbMain.Enabled = bEnable;
+            // Mono keeps the capture of the tool strip that started the job; release it for Stop
+            TlbMain.Capture = false;
+            MenFile.DropDown.Capture = false;
             PnlSourceFile.Enabled = bEnable;
             PnlDestinationFile.Enabled = bEnable;
             CbbSplitpartSize.Enabled = bEnable;
