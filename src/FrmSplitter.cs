@@ -752,7 +752,7 @@ namespace Splitter {
 
         private void LisSource_DoubleClick(object sender, EventArgs e) {
             if (LisSource.SelectedItems.Count > 0) {
-                Process.Start(LisSource.SelectedItems[0].SubItems[ClassOptions.SPLITTER_LISTVIEW_COLPATH].Text);
+                m_tOptions.StartProcess(LisSource.SelectedItems[0].SubItems[ClassOptions.SPLITTER_LISTVIEW_COLPATH].Text);
             }
         }
 
