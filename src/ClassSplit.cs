@@ -407,8 +407,8 @@ namespace Splitter
 				return false;
 			}
 			// if we're here we're ok to go
-			// so we start at the first file
-			m_iCurrentDestFile = 0;
+			// so we start at the first file, numbered from the start value
+			m_iCurrentDestFile = m_iFileCountStart;
 			// reset positions
 			m_lCurrentPos = 0;
 			m_tDestHandle = null;
@@ -623,8 +623,7 @@ namespace Splitter
 					sFileCount = m_iCurrentDestFile.ToString("D8");
 				}
 			}
-			// The counter starts at m_iCurrentDestFile, which SplitFirst resets to 0.
-			// m_iFileCountStart is never read here.
+			// The counter starts at m_iCurrentDestFile, which SplitFirst sets to m_iFileCountStart.
 			return m_sDestFile + "." + sFileCount;
 		}
 		// ------------------------------------------------------------

@@ -364,7 +364,7 @@ namespace Splitter {
 
             // logging
             if (MenEnableLog.Checked) {
-                if (!bFailed) {
+                if (!bFailed && !bCancel) {
                     m_tOptions.m_tLogFile.AddToLogFile("=> [" + m_sMSplitDone + "]", false);
                     if (m_tOptions.m_bShowInformation) {
                         tMessageBox.DoMessageBox(m_sMSplitDone + ": " + sSourceFile,
@@ -679,7 +679,7 @@ namespace Splitter {
             // Walking from the top lets a selected block move up one place as a whole. The item at
             // index 0 stays put, so a block already at the top does not move.
             for (int i = 0; i < LisSource.Items.Count; i++) {
-                if (LisSource.Items[i].Selected && i != 0) {
+                if (LisSource.Items[i].Selected && i != 0 && !LisSource.Items[i - 1].Selected) {
                     SwapItem(i, i - 1);
                     LisSource.Items[i].Selected = false;
                     LisSource.Items[i - 1].Selected = true;
@@ -705,7 +705,7 @@ namespace Splitter {
             // Walking from the bottom does the mirror of BtnUp_Click: a selected block moves down
             // one place, and the last item stays.
             for (int i = LisSource.Items.Count - 1; i >= 0; i--) {
-                if (LisSource.Items[i].Selected && i < (LisSource.Items.Count - 1)) {
+                if (LisSource.Items[i].Selected && i < (LisSource.Items.Count - 1) && !LisSource.Items[i + 1].Selected) {
                     SwapItem(i, i + 1);
                     LisSource.Items[i].Selected = false;
                     LisSource.Items[i + 1].Selected = true;
@@ -800,7 +800,7 @@ namespace Splitter {
         }
 
         private void FrmSplitter_DragEnter(object sender, DragEventArgs e) {
-            e.Effect = DragDropEffects.Copy;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
         }
 
         private void FrmSplitter_DragDrop(object sender, DragEventArgs e) {
@@ -968,14 +968,14 @@ namespace Splitter {
         }
 
         /// <summary>
-        /// Builds prefix + path without extension + suffix + extension. If that name exists, a
-        /// counter is added before the extension. For example, with an empty prefix and suffix
-        /// "_m", "C:\d\x.bin" becomes "C:\d\x_m.bin", or "C:\d\x_m0.bin" when that file exists.
+        /// Builds folder + prefix + name without extension + suffix + extension. If that name
+        /// exists, a counter is added before the extension. For example, with prefix "p_" and suffix
+        /// "_m", "C:\d\x.bin" becomes "C:\d\p_x_m.bin", or "C:\d\p_x_m0.bin" when that file exists.
         /// </summary>
         private string AppendToFileName(string sFileName, string sPrefix, string sSuffix, bool bCheckExistance) {
             string sWOExt = GetPathWithoutExtension(sFileName);
             string sExt = Path.GetExtension(sFileName);
-            string sNFileName = sPrefix + sWOExt + sSuffix;
+            string sNFileName = Path.Combine(Path.GetDirectoryName(sWOExt), sPrefix + Path.GetFileName(sWOExt)) + sSuffix;
 
             if (bCheckExistance && File.Exists(sNFileName + sExt)) {
                 string sApp;

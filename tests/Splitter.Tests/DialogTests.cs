@@ -44,10 +44,14 @@ namespace Splitter.Tests
                                     t => Find<TextBox>(t, "EdtSplitSuffix").Text = "_cancelled", "BtnCancel");
       Assert.Equal("", tMain.m_tOptions.m_sSplitSuffix);
       TestHelper.Answer<FrmOptions>(() => TestHelper.Call(tMain, "MenOptions_Click", null, null),
-                                    t => Find<TextBox>(t, "EdtSplitSuffix").Text = "_part", "BtnOK");
+                                    t => { Find<TextBox>(t, "EdtSplitSuffix").Text = "_part";
+                                           Find<TextBox>(t, "EdtSplitPrefix").Text = "p_"; }, "BtnOK");
 
       TestHelper.Call(tMain, "AddFile", sFile, false, true);
-      Assert.Equal(Path.Combine(m_sDir, "x_part.bin"), TestHelper.Get<TextBox>(tMain, "EdtDestinationFile").Text);
+      Assert.Equal(Path.Combine(m_sDir, "p_x_part.bin"), TestHelper.Get<TextBox>(tMain, "EdtDestinationFile").Text);
+      // a listed file that is the destination moves the destination aside, in its folder
+      TestHelper.Call(tMain, "AddFile", TestHelper.NewFile(m_sDir, "p_x_part.bin", 10), true, true);
+      Assert.Equal(Path.Combine(m_sDir, "p_p_x_part_part.bin"), TestHelper.Get<TextBox>(tMain, "EdtDestinationFile").Text);
     }
 
     [Fact]

@@ -203,6 +203,10 @@ namespace Splitter.Tests
       TestHelper.Call(tForm, "FrmSplitter_DragDrop", null, new DragEventArgs(
                       new DataObject(DataFormats.FileDrop, new[] { sDropped }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
       Assert.Equal(new[] { saFiles[0], sDropped, saFiles[2], saFiles[1] }, ListedPaths(tForm));
+      // dropped text is refused at the door, so no drop follows
+      DragEventArgs tText = new DragEventArgs(new DataObject(DataFormats.Text, "x"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+      TestHelper.Call(tForm, "FrmSplitter_DragEnter", null, tText);
+      Assert.Equal(DragDropEffects.None, tText.Effect);
       tForm.Close();
     }
 
@@ -233,6 +237,18 @@ namespace Splitter.Tests
       TestHelper.Call(tMerge, "AddFile", sDest + ".1", false, false);
       TestHelper.Call(tMerge, "MenMerge_Click", null, null);
       Assert.Equal(File.ReadAllBytes(sSource), File.ReadAllBytes(Path.Combine(m_sDir, "merged.bin")));
+
+      // a start number set by the caller names the first part
+      ClassSplit tSplit = new ClassSplit();
+      tSplit.SetSourceFile(sSource);
+      tSplit.SetFileLength(1024);
+      tSplit.SetDestFile(Path.Combine(m_sDir, "q"));
+      tSplit.SetFileCountStart(1);
+      bool bFinished = false, bPrompted = false;
+      tSplit.SplitFirst(ref bFinished, false);
+      while (tSplit.SplitNext(ref bFinished, ref bPrompted)) { }
+      Assert.True(bFinished);
+      Assert.Equal(new[] { "q.1", "q.2" }, Directory.GetFiles(m_sDir, "q.*").Select(Path.GetFileName).OrderBy(s => s));
     }
 
     [Fact]
