@@ -17,7 +17,7 @@ namespace Splitter {
         public const string SPLITTER_LOGPATH = "log";
         public const string SPLITTER_LOGFILE = "Splitter.log";
         public const string SPLITTER_FILE = "Splitter.ini";
-        public const string SPLITTER_SPITTERFILE_EXT = ".aspf";
+        public const string SPLITTER_SPLITTERFILE_EXT = ".aspf";
         public const int SPLITTER_DEF_SPLITSIZE = 1440;
         public const int SPLITTER_KB_SIZE = 1024;
         public const int SPLITTER_LISTVIEW_COLPATH = 4;

@@ -133,7 +133,7 @@ namespace Splitter {
                 for (int i = 1; i < m_tOptions.m_saArgs.Length; i++) {
                     sFileName = m_tOptions.m_saArgs[i];
                     if (File.Exists(sFileName)) {
-                        if (Path.GetExtension(sFileName).ToLower() == ClassOptions.SPLITTER_SPITTERFILE_EXT) {
+                        if (Path.GetExtension(sFileName).ToLower() == ClassOptions.SPLITTER_SPLITTERFILE_EXT) {
                             LoadSplitterFile(sFileName);
                             break;
                         }

@@ -26,7 +26,7 @@ namespace Splitter.Tests
     {
       string sFirst = TestHelper.NewFile(m_sDir, "b.bin", 10);
       string sSecond = TestHelper.NewFile(m_sDir, "a.bin", 20);
-      string sJob = Path.Combine(m_sDir, "job" + ClassOptions.SPLITTER_SPITTERFILE_EXT);
+      string sJob = Path.Combine(m_sDir, "job" + ClassOptions.SPLITTER_SPLITTERFILE_EXT);
       FrmSplitter tForm = TestHelper.NewSplitter(m_sDir);
       TestHelper.Call(tForm, "AddFile", sFirst, false, false);
       TestHelper.Call(tForm, "AddFile", sSecond, false, false);
