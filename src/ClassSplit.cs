@@ -369,7 +369,7 @@ namespace Splitter
 		// ------------------------------------------------------------
 		// split methods
 		// ------------------------------------------------------------
-		public bool SplitFirst(ref bool rbCompleted, bool rbEmulation)
+		public bool SplitFirst(ref bool rbCompleted, bool bEmulation)
 		{
 			// can I open the source file?
 			if(!System.IO.File.Exists(m_sSourceFile)
@@ -391,7 +391,7 @@ namespace Splitter
 			// we need that to show the number: only full parts and the rest, never an empty one
 			m_iFileCount = (int)((m_lTotalLength + m_lFileLength - 1) / m_lFileLength);
 			// before actually doing anything
-			if(rbEmulation)
+			if(bEmulation)
 			{
 				// Emulation stops here with false and opens nothing, so a caller can read
 				// GetTotalFileCount before the real run.
