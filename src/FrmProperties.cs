@@ -115,7 +115,7 @@ namespace Splitter
         lSize = new FileInfo(m_sFileName).Length;
         // Integer division truncates, so 1500 bytes gives "1 KB (1500 bytes)" and anything under
         // 1024 bytes shows 0 KB.
-        lKBytes = lSize / 1024;
+        lKBytes = lSize / ClassOptions.SPLITTER_KB_SIZE;
         EdtSize.Text = lKBytes.ToString() + " KB (" + lSize.ToString() + " bytes)";
 
         // get last write time
